@@ -1,0 +1,10 @@
+using Microsoft.Win32;
+namespace EW4AddinPureMenu
+{
+	public class CRegistrator
+	{
+		public CRegistrator()
+		{
+		}
+	}
+}
