@@ -31,6 +31,10 @@ namespace EW3AddinAdvMenu
 		{
 		}
 		
+		public virtual void OnStartupComplete(ref System.Array custom)
+		{
+		}
+
 		public virtual void OnBeginShutdown(ref System.Array custom)
 		{
 		}

@@ -29,6 +29,10 @@ namespace EW4AddinPureMenu
 		{
 		}
 
+		public virtual void OnStartupComplete(ref Array custom)
+		{
+		}
+
 		public virtual void OnBeginShutdown(ref Array custom)
 		{
 		}
