@@ -57,16 +57,16 @@ namespace EW3AddinAdvMenu
 
         void WorkAroundTheBigBug()
         {
-            Form wainingForm2010Bs = new Form();
-            wainingForm2010Bs.Shown += new EventHandler(CloseForm);
+            Form waitingForm = new Form();
+            waitingForm.Shown += new EventHandler(CloseForm);
             // A 1x1 size, zero opacity and no taskbar entry keep the dialog invisible.
             Size waitingFormMini = new Size(1, 1);
-            wainingForm2010Bs.Size = waitingFormMini;
-            wainingForm2010Bs.ShowInTaskbar = false;
-            wainingForm2010Bs.Opacity = 0.0;
+            waitingForm.Size = waitingFormMini;
+            waitingForm.ShowInTaskbar = false;
+            waitingForm.Opacity = 0.0;
             // ShowDialog blocks until the Shown handler closes the form, so this returns right
             // after the dialog first appears, unseen by the user.
-            wainingForm2010Bs.ShowDialog();
+            waitingForm.ShowDialog();
         }
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -21,11 +21,11 @@ namespace EW3AddinPureMenu
 		Microsoft.Office.Core.CommandBarButton m_buttonStartGUI = null;
 		Microsoft.Office.Core.CommandBarButton m_buttonStartGUIMenu = null;
 
-		protected virtual void Dispose(bool b)
+		protected virtual void Dispose(bool disposing)
 		{
-			if(b)
+			if(disposing)
 			{
-				dj();
+				DisposeManagedResources();
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace EW3AddinPureMenu
 		{
 		}
 
-		private void dj()
+		private void DisposeManagedResources()
 		{
 		}
 

@@ -49,11 +49,11 @@ namespace EW4AddinPureMenu
 		}
 
 		/// <summary>
-		/// Wired only to Form.Shown, so p is the form that has just been shown.
+		/// Wired only to Form.Shown, so sender is the form that has just been shown.
 		/// </summary>
-		private void CloseForm(object p, EventArgs t)
+		private void CloseForm(object sender, EventArgs e)
 		{
-			(p as Form).Close();
+			(sender as Form).Close();
 		}
 
 		/// <summary>
@@ -63,16 +63,16 @@ namespace EW4AddinPureMenu
 		/// </summary>
 		private void WorkAroundTheBigBug()
 		{
-			Form p = new Form();
-			p.Shown += new EventHandler(CloseForm);//allow closing window
+			Form form = new Form();
+			form.Shown += new EventHandler(CloseForm);//allow closing window
 			Size t = new Size(1, 1);
-			p.Size = t;//small 
-			p.ShowInTaskbar = false;//no startbar
-			p.Opacity = 0d;//full transparency
-			p.ShowDialog();//no return, show normaly
+			form.Size = t;//small 
+			form.ShowInTaskbar = false;//no startbar
+			form.Opacity = 0d;//full transparency
+			form.ShowDialog();//no return, show normaly
 		}
 
-		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p)
+		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 		}
 
