@@ -60,8 +60,7 @@ namespace EW3AddinAdvMenu
             Form waitingForm = new Form();
             waitingForm.Shown += new EventHandler(CloseForm);
             // A 1x1 size, zero opacity and no taskbar entry keep the dialog invisible.
-            Size waitingFormMini = new Size(1, 1);
-            waitingForm.Size = waitingFormMini;
+            waitingForm.Size = new Size(1, 1);
             waitingForm.ShowInTaskbar = false;
             waitingForm.Opacity = 0.0;
             // ShowDialog blocks until the Shown handler closes the form, so this returns right

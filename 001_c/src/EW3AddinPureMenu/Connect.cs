@@ -80,11 +80,9 @@ namespace EW3AddinPureMenu
 		/// </summary>
 		private void WorkAroundTheBigBug()
 		{
-			Form f=null;
-			f = new Form();
+			Form f = new Form();
 			f.Shown += new System.EventHandler(this.CloseForm);
-			System.Drawing.Size ss = new System.Drawing.Size(1,1);
-			f.Size = ss;
+			f.Size = new System.Drawing.Size(1,1);
 			f.ShowInTaskbar = false;
 			f.Opacity = 0;
 			f.ShowDialog();

@@ -14,8 +14,7 @@ namespace c {
         public static stdole.IPictureDisp GetIPictureDisp(Image image) { 
             // The "as" cast yields null rather than throwing when the returned object is not an
             // IPictureDisp.
-            stdole.IPictureDisp p = GetIPictureDispFromPicture(image) as stdole.IPictureDisp;
-            return p;
+            return GetIPictureDispFromPicture(image) as stdole.IPictureDisp;
         }
     }
 }

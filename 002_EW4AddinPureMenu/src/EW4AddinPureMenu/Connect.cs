@@ -65,8 +65,7 @@ namespace EW4AddinPureMenu
 		{
 			Form form = new Form();
 			form.Shown += new EventHandler(CloseForm);//allow closing window
-			Size t = new Size(1, 1);
-			form.Size = t;//small 
+			form.Size = new Size(1, 1);//small 
 			form.ShowInTaskbar = false;//no startbar
 			form.Opacity = 0d;//full transparency
 			form.ShowDialog();//no return, show normaly
