@@ -3,7 +3,6 @@ using System.Drawing;
 
 namespace c
 {
-  //----- MAKE CLASS TO DO CONVERT FROM PICTURE->PictureDisp -----
   class CUseGetIPictureDispFromPicture : System.Windows.Forms.AxHost
   {
       /// <summary>
